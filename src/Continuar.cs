@@ -1,0 +1,28 @@
+using System;
+using Boo.Lang.Runtime;
+using UnityEngine;
+using UnityScript.Lang;
+[Serializable]
+public class Continuar : MonoBehaviour
+{
+    public GameObject Conti;
+    public Continuar() {}
+    public virtual void Start() {}
+    /// <summary>
+    /// Mirrors INICIO.Cont onto Conti every frame, so Conti can't be toggled from anywhere else.
+    /// </summary>
+    public virtual void Update()
+    {
+        bool @true = true;
+        if (INICIO.@Cont == @true)
+        {
+            Conti.SetActive(true);
+        }
+        if (!(Boolean)INICIO.@Cont)
+        {
+            Conti.SetActive(false);
+        }
+    }
+    public virtual void Main() {}
+
+}

@@ -1,0 +1,34 @@
+using System;
+using Boo.Lang.Runtime;
+using UnityEngine;
+using UnityScript.Lang;
+[Serializable]
+public class Danger : MonoBehaviour
+{
+    public Danger() {}
+    public virtual void Start() {}
+    public virtual void Update()
+    {
+        if (((UnityEngine.Object)this.gameObject).name == "SUELO")
+        {
+            // The SUELO collider is on only while the mask is off, so wearing the mask also stops
+            // its trigger events.
+            if (!(Boolean)INICIO.@MaskOn) ((BoxCollider)GetComponent(typeof(BoxCollider))).enabled = (Boolean)true; else ((BoxCollider)GetComponent(typeof(BoxCollider))).enabled = false;
+        }
+    }
+    /// <summary>
+    /// DANGER2 always clears danger on player contact. SUELO sets danger when the mask is off and
+    /// clears it when the mask is on, each only if the flag would change.
+    /// </summary>
+    public virtual void OnTriggerStay(Collider Col)
+    {
+        bool @true = true;
+        if (((UnityEngine.Object)Col).name == "Player" && ((UnityEngine.Object)this.gameObject).name == "DANGER2") { INICIO.@Danger = false; }
+        else
+        {
+            if (((UnityEngine.Object)Col).name == "Player" && ((UnityEngine.Object)this.gameObject).name == "SUELO" && !(Boolean)INICIO.@Danger && !(Boolean)INICIO.@MaskOn) INICIO.@Danger = (Boolean)@true;
+            if (((UnityEngine.Object)Col).name == "Player" && ((UnityEngine.Object)this.gameObject).name == "SUELO" && INICIO.@Danger == @true && INICIO.@MaskOn == @true) INICIO.@Danger = false;
+        }
+    }
+    public virtual void Main() {}
+}

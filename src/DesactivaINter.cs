@@ -1,0 +1,43 @@
+using System;
+using Boo.Lang.Runtime;
+using UnityEngine;
+using UnityScript.Lang;
+[Serializable]
+public class DesactivaINter : MonoBehaviour
+{
+    public int ID = (int)0;
+    public GameObject Obj = default(GameObject);
+    public bool ParticleON = (Boolean)false;
+    public GameObject Particle = default(GameObject);
+    private Quaternion rot = default(Quaternion);
+    public DesactivaINter()
+    {
+        rot = Quaternion.identity;
+    }
+    public virtual void Start()
+    {
+        // A nonzero state at load, such as a restored save, hides Obj straight away.
+        if (INICIO.@INTER[ID] != 0) Obj.SetActive(false);
+    }
+    public virtual void Update()
+    {
+        bool @true = true;
+        // Sound and hide repeat every frame while the value is 1, unless a particle spawn destroys
+        // this component.
+        if (INICIO.@INTER[ID] == 1)
+        {
+            ((AudioSource)gameObject.GetComponent(typeof(AudioSource))).Play();
+            Obj.SetActive(false);
+            if (ParticleON == @true)
+            {
+                GameObject particleInstance = (GameObject)UnityEngine.Object.Instantiate((GameObject)Particle, this.gameObject.transform.position, (Quaternion)rot);
+                // Destroying this component limits the particle to one spawn, but an object named
+                // Cableados spawns one every frame.
+                if (((UnityEngine.Object)this.gameObject).name != "Cableados") UnityEngine.Object.Destroy((UnityEngine.Object)this);
+            }
+        }
+        // For ID 42 a reset to 0 brings the object back.
+        if (INICIO.@INTER[42] == 0 && ID == 42) Obj.SetActive(true);
+    }
+    public virtual void Main() {}
+}

@@ -1,0 +1,28 @@
+using System;
+using Boo.Lang.Runtime;
+
+[Serializable]
+public partial class HablaFarmer : UnityEngine.MonoBehaviour
+{
+    public UnityEngine.GameObject v;
+
+    public HablaFarmer ()
+    {
+    }
+
+    public virtual new void Start ()
+    {
+    }
+
+    public virtual new void Update ()
+    {
+        bool a = true;
+        if (RuntimeServices.EqualityOperator(INICIO.Habla, true)) v.SetActive(true);
+        // When Habla and Habla2 both hold, the later check wins and v stays hidden.
+        if (INICIO.Habla2 == a) v.SetActive(false);
+    }
+
+    public virtual new void Main ()
+    {
+    }
+}
