@@ -102,8 +102,8 @@ namespace UnityEngine
 
         static IEnumerable<MonoBehaviour> Running()
         {
-            return objects.Where(o => o.activeInHierarchy).SelectMany(o => o.components.OfType<MonoBehaviour>()).ToList()
-                .Where(b => b.enabled && b.alive && b.gameObject.activeInHierarchy);
+            return objects.SelectMany(o => o.components.OfType<MonoBehaviour>()).ToList()
+                .Where(b => b.enabled && b.gameObject.activeInHierarchy);
         }
 
         static void Step(Pair contact)
