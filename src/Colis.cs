@@ -38,10 +38,9 @@ public class Colis : MonoBehaviour
     }
     else
     {
-      // Once Equipo1 is held, this branch runs on any collider, tagged or not, whose name differs
-      // from the held one, and on any zone not named Suma1 or Suma2. That collider becomes Equipo1
-      // and is sent to PosIniX/PosIniY.
-      if (Col.name != INICIO.Equipo1.name)
+      // Once Equipo1 is held, any collider, tagged or not, whose name differs from the held one
+      // and that stays in the Equipo1 zone becomes Equipo1 and is sent to PosIniX/PosIniY.
+      if (Col.name != INICIO.Equipo1.name && Convert.ToBoolean(gameObject.name == "Equipo1"))
       {
         INICIO.Equipo1 = Col.gameObject;
         // Position is a copied struct, so each axis is edited on a copy and written back; z is
