@@ -11,9 +11,9 @@ public class Danger : MonoBehaviour
     {
         if (((UnityEngine.Object)this.gameObject).name == "SUELO")
         {
-            // The SUELO collider is on only while the mask is off, so wearing the mask also stops
-            // its trigger events.
-            if (!(Boolean)INICIO.@MaskOn) ((BoxCollider)GetComponent(typeof(BoxCollider))).enabled = (Boolean)true; else ((BoxCollider)GetComponent(typeof(BoxCollider))).enabled = false;
+            // The SUELO collider is on while the mask is off, and stays on while Danger is set so
+            // that the player wearing the mask can still clear it.
+            if (!(Boolean)INICIO.@MaskOn || (Boolean)INICIO.@Danger) ((BoxCollider)GetComponent(typeof(BoxCollider))).enabled = (Boolean)true; else ((BoxCollider)GetComponent(typeof(BoxCollider))).enabled = false;
         }
     }
     /// <summary>

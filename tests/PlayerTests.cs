@@ -106,6 +106,15 @@ public class PlayerTests : Scene
         Host.Frame(0.5f);
         Assert.False(INICIO.Danger);
         Assert.False(floor.GetComponent<BoxCollider>().enabled);
+        INICIO.MaskOn = false;
+        Frames(2);
+        Assert.True(INICIO.Danger);
+        Part(player, floor);
+        INICIO.MaskOn = true;
+        Host.Frame(0.5f);
+        Meet(player, floor);
+        Host.Frame(0.5f);
+        Assert.False(INICIO.Danger);
         INICIO.Danger = true;
         Meet(player, safe);
         Host.Frame(0.5f);
