@@ -22,10 +22,9 @@ public class ToqueMove : MonoBehaviour
     public virtual void Update()
     {
         if (Input.touchCount > 0) {
-            // Camera.current can be null outside rendering, so the frame is skipped rather than
-            // dereferencing null.
-            if (Camera.current == null) return;
-            var ray = Camera.current.ScreenPointToRay(Input.GetTouch(0).position);
+            // With no main camera the frame is skipped rather than dereferencing null.
+            if (Camera.main == null) return;
+            var ray = Camera.main.ScreenPointToRay(Input.GetTouch(0).position);
             var hit = new RaycastHit();
             // Only a touch whose ray hits an object named "Mover" drives the player.
             if (Physics.Raycast(ray, out hit) && hit.collider.gameObject.name == "Mover") {

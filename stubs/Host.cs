@@ -87,7 +87,6 @@ namespace UnityEngine
             contacts.Clear();
             Time.time = 0;
             Input.touches = new Touch[0];
-            Camera.current = null;
         }
 
         /// <summary>Runs a coroutine to its next yield and waits for the time that it asks.</summary>

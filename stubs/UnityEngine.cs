@@ -282,8 +282,11 @@ namespace UnityEngine
     /// <summary>An orthographic camera, one unit a pixel, looking along its own forward axis.</summary>
     public class Camera : Behaviour
     {
-        /// <summary>Set by the host.</summary>
-        public static Camera current;
+        /// <summary>The first enabled camera on an active object tagged "MainCamera", or null.</summary>
+        public static Camera main
+        {
+            get { return Host.objects.Where(o => o.activeInHierarchy && o.tag == "MainCamera").Select(o => o.GetComponent<Camera>()).FirstOrDefault(c => c != null && c.enabled); }
+        }
 
         public Ray ScreenPointToRay(Vector3 position)
         {

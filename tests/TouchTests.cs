@@ -5,7 +5,7 @@ public class TouchTests : Scene
 {
     static ToqueMove Pad()
     {
-        Camera.current = new GameObject("Camera").AddComponent<Camera>();
+        new GameObject("Camera") { tag = "MainCamera" }.AddComponent<Camera>();
         var pad = new GameObject("Mover");
         pad.transform.position = new Vector3(122, 122, 10);
         pad.AddComponent<BoxCollider>().size = new Vector3(200, 200, 1);
@@ -44,7 +44,7 @@ public class TouchTests : Scene
         Assert.Equal(new Vector3(4, 0, -4), control.Player.transform.position);
         Touch(TouchPhase.Moved, 300, 300);
         Assert.Equal(new Vector3(4, 0, -4), control.Player.transform.position);
-        Camera.current = null;
+        GameObject.Find("Camera").SetActive(false);
         Touch(TouchPhase.Moved, 110, 90);
         Assert.Equal(new Vector3(4, 0, -4), control.Player.transform.position);
     }
