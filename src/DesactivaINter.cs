@@ -22,11 +22,11 @@ public class DesactivaINter : MonoBehaviour
     public virtual void Update()
     {
         bool @true = true;
-        // Sound and hide repeat every frame while the value is 1, unless a particle spawn destroys
-        // this component.
+        // Hide repeats every frame while the value is 1, unless a particle spawn destroys this
+        // component; the sound is not restarted while it plays.
         if (INICIO.@INTER[ID] == 1)
         {
-            ((AudioSource)gameObject.GetComponent(typeof(AudioSource))).Play();
+            if (!((AudioSource)gameObject.GetComponent(typeof(AudioSource))).isPlaying) ((AudioSource)gameObject.GetComponent(typeof(AudioSource))).Play();
             Obj.SetActive(false);
             if (ParticleON == @true)
             {
