@@ -19,28 +19,28 @@ public class Colis : MonoBehaviour
   {
     // Only the Trash zone shows its sprite and raises Eliminar, and only while an "Objeto" object
     // stays inside.
-    if (Convert.ToBoolean(Col.tag == "Objeto") && Convert.ToBoolean(gameObject.name == "Trash"))
+    if (Col.tag == "Objeto" && gameObject.name == "Trash")
     {
       (GetComponent(typeof(SpriteRenderer)) as SpriteRenderer).enabled = true;
       INICIO.Eliminar = true;
     }
     // The Suma slots keep a reference to whatever "Objeto" stays in them; leaving clears it in
     // OnTriggerExit.
-    if (Convert.ToBoolean(Col.tag == "Objeto") && Convert.ToBoolean(gameObject.name == "Suma1"))
+    if (Col.tag == "Objeto" && gameObject.name == "Suma1")
       INICIO.Suma1 = Col.gameObject;
-    else if (Convert.ToBoolean(Col.tag == "Objeto") && Convert.ToBoolean(gameObject.name == "Suma2"))
+    else if (Col.tag == "Objeto" && gameObject.name == "Suma2")
       INICIO.Suma2 = Col.gameObject;
     else if (INICIO.Equipo1 == null)
     {
       // The first "Objeto" to stay in the Equipo1 zone fills the empty slot.
-      if (Convert.ToBoolean(Col.tag == "Objeto") && Convert.ToBoolean(gameObject.name == "Equipo1"))
+      if (Col.tag == "Objeto" && gameObject.name == "Equipo1")
         INICIO.Equipo1 = Col.gameObject;
     }
     else
     {
       // Once Equipo1 is held, any collider, tagged or not, whose name differs from the held one
       // and that stays in the Equipo1 zone becomes Equipo1 and is sent to PosIniX/PosIniY.
-      if (Col.name != INICIO.Equipo1.name && Convert.ToBoolean(gameObject.name == "Equipo1"))
+      if (Col.name != INICIO.Equipo1.name && gameObject.name == "Equipo1")
       {
         INICIO.Equipo1 = Col.gameObject;
         // Position is a copied struct, so each axis is edited on a copy and written back; z is
@@ -59,14 +59,14 @@ public class Colis : MonoBehaviour
   {
     // Eliminar is cleared on any exit, whichever zone this is.
     INICIO.Eliminar = false;
-    if (Convert.ToBoolean(gameObject.name == "Trash"))
+    if (gameObject.name == "Trash")
       (GetComponent(typeof(SpriteRenderer)) as SpriteRenderer).enabled = false;
-    if (Convert.ToBoolean(gameObject.name == "Suma1"))
+    if (gameObject.name == "Suma1")
       INICIO.Suma1 = null;
-    if (Convert.ToBoolean(gameObject.name == "Suma2"))
+    if (gameObject.name == "Suma2")
       INICIO.Suma2 = null;
     // Any object leaving the Equipo1 zone empties the slot, even if it is not the one held.
-    if (Convert.ToBoolean(gameObject.name == "Equipo1"))
+    if (gameObject.name == "Equipo1")
       INICIO.Equipo1 = null;
   }
 

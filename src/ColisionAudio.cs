@@ -14,7 +14,7 @@ public class ColisionAudio : MonoBehaviour
   public void OnCollisionEnter()
   {
     var Caca = true;
-    if (Convert.ToBoolean((GetComponent(typeof(AudioSource)) as AudioSource).isPlaying == Caca))
+    if ((GetComponent(typeof(AudioSource)) as AudioSource).isPlaying == Caca)
       return;
     (GetComponent(typeof(AudioSource)) as AudioSource).Play();
     (GetComponent(typeof(AudioSource)) as AudioSource).pitch = UnityEngine.Random.Range(0.7f, 0.99f);

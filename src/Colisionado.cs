@@ -46,886 +46,886 @@ public class Colisionado : MonoBehaviour
     colisi = other.gameObject;
     // A "NOVer" collider (e.g. something in the way) sets a block that holds for all later
     // colliders until an exit. Exit from any collider lifts it.
-    if (Convert.ToBoolean(colisi.tag == "NOVer"))
+    if (colisi.tag == "NOVer")
       NoCoge = true;
     else
     {
       // Blocked: leave Coger and colisiOK as they are; an earlier usable object can stay marked.
-      if (Convert.ToBoolean(NoCoge == AA))
+      if (NoCoge == AA)
         return;
       // Usable objects are matched by exact GameObject name, with case and spaces, so renaming one
       // in the scene drops it from this list. A name not listed leaves Coger unchanged.
-      if (Convert.ToBoolean(colisi.name == "Aceite"))
+      if (colisi.name == "Aceite")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "CalaAceite"))
+      else if (colisi.name == "CalaAceite")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Linterna2"))
+      else if (colisi.name == "Linterna2")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Llave1"))
+      else if (colisi.name == "Llave1")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Cilindro"))
+      else if (colisi.name == "Cilindro")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "CuerdaColgante"))
+      else if (colisi.name == "CuerdaColgante")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "CuerdaColgante2"))
+      else if (colisi.name == "CuerdaColgante2")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Pica"))
+      else if (colisi.name == "Pica")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "ColocaCable"))
+      else if (colisi.name == "ColocaCable")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "PicaAct1"))
+      else if (colisi.name == "PicaAct1")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Cables"))
+      else if (colisi.name == "Cables")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Cables2"))
+      else if (colisi.name == "Cables2")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Rosca Puerta"))
+      else if (colisi.name == "Rosca Puerta")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Trapo"))
+      else if (colisi.name == "Trapo")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Banner"))
+      else if (colisi.name == "Banner")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Lima"))
+      else if (colisi.name == "Lima")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "PicaporteBA2"))
+      else if (colisi.name == "PicaporteBA2")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Ascensor"))
+      else if (colisi.name == "Ascensor")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "TOCADO"))
+      else if (colisi.name == "TOCADO")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Wrench"))
+      else if (colisi.name == "Wrench")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "PicaAct2"))
+      else if (colisi.name == "PicaAct2")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "PicaAct3"))
+      else if (colisi.name == "PicaAct3")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "PicaAct4"))
+      else if (colisi.name == "PicaAct4")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Tubo Puerta"))
+      else if (colisi.name == "Tubo Puerta")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "PicaporteCUB"))
+      else if (colisi.name == "PicaporteCUB")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "PicaporteBA"))
+      else if (colisi.name == "PicaporteBA")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Muro" && INICIO.Tubo <= 10))
+      else if (colisi.name == "Muro" && INICIO.Tubo <= 10)
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Portalon"))
+      else if (colisi.name == "Portalon")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Caja Puerta"))
+      else if (colisi.name == "Caja Puerta")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte34"))
+      else if (colisi.name == "Picaporte34")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Palanca"))
+      else if (colisi.name == "Palanca")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Cuchillo"))
+      else if (colisi.name == "Cuchillo")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Cuerda"))
+      else if (colisi.name == "Cuerda")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Llave2"))
+      else if (colisi.name == "Llave2")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Llave3"))
+      else if (colisi.name == "Llave3")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Llave4"))
+      else if (colisi.name == "Llave4")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Llave5"))
+      else if (colisi.name == "Llave5")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Mando"))
+      else if (colisi.name == "Mando")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Puerta Movil"))
+      else if (colisi.name == "Puerta Movil")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Medicina3"))
+      else if (colisi.name == "Medicina3")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Medicina4"))
+      else if (colisi.name == "Medicina4")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "battary"))
+      else if (colisi.name == "battary")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Linterna"))
+      else if (colisi.name == "Linterna")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "PalancaDoors"))
+      else if (colisi.name == "PalancaDoors")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Carbon"))
+      else if (colisi.name == "Carbon")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Cajon Puerta2"))
+      else if (colisi.name == "Cajon Puerta2")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Cajon25"))
+      else if (colisi.name == "Cajon25")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Cajon28"))
+      else if (colisi.name == "Cajon28")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Cajon29"))
+      else if (colisi.name == "Cajon29")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Puerta Mueble"))
+      else if (colisi.name == "Puerta Mueble")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Stand_02 Puerta"))
+      else if (colisi.name == "Stand_02 Puerta")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Palanca34"))
+      else if (colisi.name == "Palanca34")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Palanca36"))
+      else if (colisi.name == "Palanca36")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Palanca37"))
+      else if (colisi.name == "Palanca37")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "MuebleBa"))
+      else if (colisi.name == "MuebleBa")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "GIRO"))
+      else if (colisi.name == "GIRO")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte1"))
+      else if (colisi.name == "Picaporte1")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte2"))
+      else if (colisi.name == "Picaporte2")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Fuse"))
+      else if (colisi.name == "Fuse")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte4"))
+      else if (colisi.name == "Picaporte4")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte5"))
+      else if (colisi.name == "Picaporte5")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte6"))
+      else if (colisi.name == "Picaporte6")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte7"))
+      else if (colisi.name == "Picaporte7")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte8"))
+      else if (colisi.name == "Picaporte8")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte35"))
+      else if (colisi.name == "Picaporte35")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte9"))
+      else if (colisi.name == "Picaporte9")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte10"))
+      else if (colisi.name == "Picaporte10")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte11"))
+      else if (colisi.name == "Picaporte11")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte12"))
+      else if (colisi.name == "Picaporte12")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte13"))
+      else if (colisi.name == "Picaporte13")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte14"))
+      else if (colisi.name == "Picaporte14")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte15"))
+      else if (colisi.name == "Picaporte15")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte16"))
+      else if (colisi.name == "Picaporte16")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte17"))
+      else if (colisi.name == "Picaporte17")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte18"))
+      else if (colisi.name == "Picaporte18")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte19"))
+      else if (colisi.name == "Picaporte19")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte20"))
+      else if (colisi.name == "Picaporte20")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte21"))
+      else if (colisi.name == "Picaporte21")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte22"))
+      else if (colisi.name == "Picaporte22")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte27"))
+      else if (colisi.name == "Picaporte27")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte26"))
+      else if (colisi.name == "Picaporte26")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte23"))
+      else if (colisi.name == "Picaporte23")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte24"))
+      else if (colisi.name == "Picaporte24")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte25"))
+      else if (colisi.name == "Picaporte25")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte29"))
+      else if (colisi.name == "Picaporte29")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "PonTabla"))
+      else if (colisi.name == "PonTabla")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Dinamita"))
+      else if (colisi.name == "Dinamita")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "RompeH"))
+      else if (colisi.name == "RompeH")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "RompeH3"))
+      else if (colisi.name == "RompeH3")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "RompeH4"))
+      else if (colisi.name == "RompeH4")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "CortaCuerda"))
+      else if (colisi.name == "CortaCuerda")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "ColocaD"))
+      else if (colisi.name == "ColocaD")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "EnciendeGAS"))
+      else if (colisi.name == "EnciendeGAS")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Hammer"))
+      else if (colisi.name == "Hammer")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "LlaveGrande"))
+      else if (colisi.name == "LlaveGrande")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "ActivaMachine"))
+      else if (colisi.name == "ActivaMachine")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte43"))
+      else if (colisi.name == "Picaporte43")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte44"))
+      else if (colisi.name == "Picaporte44")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte45"))
+      else if (colisi.name == "Picaporte45")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte46"))
+      else if (colisi.name == "Picaporte46")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte47"))
+      else if (colisi.name == "Picaporte47")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte51"))
+      else if (colisi.name == "Picaporte51")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "CajaMando"))
+      else if (colisi.name == "CajaMando")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte55"))
+      else if (colisi.name == "Picaporte55")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte56"))
+      else if (colisi.name == "Picaporte56")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte57"))
+      else if (colisi.name == "Picaporte57")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte58"))
+      else if (colisi.name == "Picaporte58")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte59"))
+      else if (colisi.name == "Picaporte59")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte60"))
+      else if (colisi.name == "Picaporte60")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte69"))
+      else if (colisi.name == "Picaporte69")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte76"))
+      else if (colisi.name == "Picaporte76")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte77"))
+      else if (colisi.name == "Picaporte77")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte78"))
+      else if (colisi.name == "Picaporte78")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte79"))
+      else if (colisi.name == "Picaporte79")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte80"))
+      else if (colisi.name == "Picaporte80")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Cajon Puerta"))
+      else if (colisi.name == "Cajon Puerta")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "PicaActTape"))
+      else if (colisi.name == "PicaActTape")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "PIPEB2"))
+      else if (colisi.name == "PIPEB2")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Tape"))
+      else if (colisi.name == "Tape")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Gancho"))
+      else if (colisi.name == "Gancho")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Switch"))
+      else if (colisi.name == "Switch")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "T1"))
+      else if (colisi.name == "T1")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "T2"))
+      else if (colisi.name == "T2")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "T3"))
+      else if (colisi.name == "T3")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "T4"))
+      else if (colisi.name == "T4")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Planks"))
+      else if (colisi.name == "Planks")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "woodplanks"))
+      else if (colisi.name == "woodplanks")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "woodplank"))
+      else if (colisi.name == "woodplank")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "T12"))
+      else if (colisi.name == "T12")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "T22"))
+      else if (colisi.name == "T22")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Plank"))
+      else if (colisi.name == "Plank")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "woodplank2"))
+      else if (colisi.name == "woodplank2")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Urna"))
+      else if (colisi.name == "Urna")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Sal"))
+      else if (colisi.name == "Sal")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "CajaFuerte"))
+      else if (colisi.name == "CajaFuerte")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "TapaCF (1)"))
+      else if (colisi.name == "TapaCF (1)")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Puerta Bloque"))
+      else if (colisi.name == "Puerta Bloque")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Horm Puerta"))
+      else if (colisi.name == "Horm Puerta")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "FUEGO"))
+      else if (colisi.name == "FUEGO")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Cazo"))
+      else if (colisi.name == "Cazo")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Mueble OK"))
+      else if (colisi.name == "Mueble OK")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Puerta MB"))
+      else if (colisi.name == "Puerta MB")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Mask"))
+      else if (colisi.name == "Mask")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Dinam"))
+      else if (colisi.name == "Dinam")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Bomba"))
+      else if (colisi.name == "Bomba")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "TablaOn"))
+      else if (colisi.name == "TablaOn")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Destornillador"))
+      else if (colisi.name == "Destornillador")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "CONECTOR"))
+      else if (colisi.name == "CONECTOR")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Corte"))
+      else if (colisi.name == "Corte")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Tapadera"))
+      else if (colisi.name == "Tapadera")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Guantes"))
+      else if (colisi.name == "Guantes")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Barra"))
+      else if (colisi.name == "Barra")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Barras"))
+      else if (colisi.name == "Barras")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "TablaOK" && INICIO.INTER[41] == 0))
+      else if (colisi.name == "TablaOK" && INICIO.INTER[41] == 0)
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Maleta Puerta"))
+      else if (colisi.name == "Maleta Puerta")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Pala"))
+      else if (colisi.name == "Pala")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "SuletaPlaca"))
+      else if (colisi.name == "SuletaPlaca")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Tijeras"))
+      else if (colisi.name == "Tijeras")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Mechero"))
+      else if (colisi.name == "Mechero")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Polvora"))
+      else if (colisi.name == "Polvora")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Jeringa"))
+      else if (colisi.name == "Jeringa")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "JeringaV"))
+      else if (colisi.name == "JeringaV")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "LinternaBateria"))
+      else if (colisi.name == "LinternaBateria")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Car_Red"))
+      else if (colisi.name == "Car_Red")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "FUS"))
+      else if (colisi.name == "FUS")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Rope"))
+      else if (colisi.name == "Rope")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Tubo"))
+      else if (colisi.name == "Tubo")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Palo"))
+      else if (colisi.name == "Palo")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Jerrycan"))
+      else if (colisi.name == "Jerrycan")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Maleta"))
+      else if (colisi.name == "Maleta")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Papel"))
+      else if (colisi.name == "Papel")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "LanzaTabla"))
+      else if (colisi.name == "LanzaTabla")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte70"))
+      else if (colisi.name == "Picaporte70")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte701"))
+      else if (colisi.name == "Picaporte701")
       {
         colisiOK = colisi;
         Coger = true;
       }
-      else if (Convert.ToBoolean(colisi.name == "Picaporte32"))
+      else if (colisi.name == "Picaporte32")
       {
         colisiOK = colisi;
         Coger = true;

@@ -19,7 +19,7 @@ public class Come : MonoBehaviour
   /// </summary>
   public IEnumerator OnTriggerStay(Collider other)
   {
-    if (Convert.ToBoolean(other.name == "intestines"))
+    if (other.name == "intestines")
     {
       INICIO.Perro = 2;
       yield return new WaitForSeconds(2);

@@ -13,9 +13,9 @@ public class Compras : MonoBehaviour
   public void Update()
   {
     var Betatester = true;
-    if (Convert.ToBoolean(INICIO.Stress <= 0))
+    if (INICIO.Stress <= 0)
       Destroy(gameObject);
-    if (Convert.ToBoolean(INICIO.BUY == Betatester))
+    if (INICIO.BUY == Betatester)
       Destroy(gameObject);
   }
 

@@ -16,9 +16,9 @@ public class Config : MonoBehaviour
   public void Update()
   {
     var abierto = true;
-    if (Convert.ToBoolean(INICIO.Opt == abierto))
+    if (INICIO.Opt == abierto)
       Confg.SetActive(true);
-    if (Convert.ToBoolean(INICIO.Opt == false))
+    if (INICIO.Opt == false)
       Confg.SetActive(false);
   }
 

@@ -12,14 +12,14 @@ public class Contacto : MonoBehaviour
     var Fak = true;
     // BAJA moves the collider centre up to y = 9.3. Otherwise it sits at 0.33, near the feet.
     // Values are local to the BoxCollider.
-    if (Convert.ToBoolean(INICIO.BAJA == Fak))
+    if (INICIO.BAJA == Fak)
     {
       var alto = 9.3f;
       var centro = (GetComponent(typeof(BoxCollider)) as BoxCollider).center;
       centro.y = alto;
       (GetComponent(typeof(BoxCollider)) as BoxCollider).center = centro;
     }
-    if (Convert.ToBoolean(INICIO.BAJA == false))
+    if (INICIO.BAJA == false)
     {
       var bajo = 0.33f;
       var centro = (GetComponent(typeof(BoxCollider)) as BoxCollider).center;
@@ -31,7 +31,7 @@ public class Contacto : MonoBehaviour
   public void OnTriggerStay(Collider other)
   {
     // The player's own collider is ignored; any other contact sets CONTACTO.
-    if (Convert.ToBoolean(other.name != "Player"))
+    if (other.name != "Player")
       INICIO.CONTACTO = true;
   }
 
@@ -44,16 +44,16 @@ public class Contacto : MonoBehaviour
   public void OnTriggerEnter(Collider other)
   {
     var Fak2 = true;
-    if (Convert.ToBoolean(other.name != "Player"))
+    if (other.name != "Player")
     {
       // A landing while Caida is set empties stress (0). Caida2 takes a single point and clears
       // itself, so each fall counts once.
-      if (Convert.ToBoolean(INICIO.Caida == Fak2))
+      if (INICIO.Caida == Fak2)
       {
         INICIO.Stress = 0;
         INICIO.LeeStress = true;
       }
-      if (Convert.ToBoolean(INICIO.Caida2 == Fak2))
+      if (INICIO.Caida2 == Fak2)
       {
         INICIO.Stress = INICIO.Stress - 1;
         INICIO.LeeStress = true;
@@ -61,9 +61,9 @@ public class Contacto : MonoBehaviour
       }
       // A landing during a jump plays the landing sound and clears BAJA, which puts the collider
       // back to the low centre, but only if the sound is not already playing.
-      if (Convert.ToBoolean(INICIO.Jump == Fak2))
+      if (INICIO.Jump == Fak2)
         INICIO.Tocados = true;
-      if (Convert.ToBoolean(INICIO.Tocados == Fak2 && (GetComponent(typeof(AudioSource)) as AudioSource).isPlaying == false))
+      if (INICIO.Tocados == Fak2 && (GetComponent(typeof(AudioSource)) as AudioSource).isPlaying == false)
       {
         INICIO.BAJA = false;
         INICIO.Tocados = false;
