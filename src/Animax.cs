@@ -8,9 +8,8 @@ public class Animax : MonoBehaviour
     }
     void Update()
     {
-        bool val2 = true;
         // Overwritten every frame, so the last Animax to update sets the shared flag.
-        if (INs == val2) INICIO.NoUso = true;
+        if (INs) INICIO.NoUso = true;
         else INICIO.NoUso = false;
     }
 }

@@ -13,8 +13,7 @@ public class ColisionAudio : MonoBehaviour
   /// </summary>
   public void OnCollisionEnter()
   {
-    var Caca = true;
-    if ((GetComponent(typeof(AudioSource)) as AudioSource).isPlaying == Caca)
+    if ((GetComponent(typeof(AudioSource)) as AudioSource).isPlaying)
       return;
     (GetComponent(typeof(AudioSource)) as AudioSource).Play();
     (GetComponent(typeof(AudioSource)) as AudioSource).pitch = UnityEngine.Random.Range(0.7f, 0.99f);

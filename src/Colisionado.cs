@@ -42,7 +42,6 @@ public class Colisionado : MonoBehaviour
   /// </summary>
   public void OnTriggerStay(Collider other)
   {
-    var AA = true;
     colisi = other.gameObject;
     // A "NOVer" collider (e.g. something in the way) sets a block that holds for all later
     // colliders until an exit. Exit from any collider lifts it.
@@ -51,7 +50,7 @@ public class Colisionado : MonoBehaviour
     else
     {
       // Blocked: leave Coger and colisiOK as they are; an earlier usable object can stay marked.
-      if (NoCoge == AA)
+      if (NoCoge)
         return;
       // Usable objects are matched by exact GameObject name, with case and spaces, so renaming one
       // in the scene drops it from this list. A name not listed leaves Coger unchanged.

@@ -12,10 +12,9 @@ public class Compras : MonoBehaviour
   /// </summary>
   public void Update()
   {
-    var Betatester = true;
     if (INICIO.Stress <= 0)
       Destroy(gameObject);
-    if (INICIO.BUY == Betatester)
+    if (INICIO.BUY)
       Destroy(gameObject);
   }
 

@@ -15,8 +15,7 @@ public class Config : MonoBehaviour
   /// </summary>
   public void Update()
   {
-    var abierto = true;
-    if (INICIO.Opt == abierto)
+    if (INICIO.Opt)
       Confg.SetActive(true);
     if (INICIO.Opt == false)
       Confg.SetActive(false);

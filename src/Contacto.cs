@@ -9,10 +9,9 @@ public class Contacto : MonoBehaviour
 
   public void Update()
   {
-    var Fak = true;
     // BAJA moves the collider centre up to y = 9.3. Otherwise it sits at 0.33, near the feet.
     // Values are local to the BoxCollider.
-    if (INICIO.BAJA == Fak)
+    if (INICIO.BAJA)
     {
       var alto = 9.3f;
       var centro = (GetComponent(typeof(BoxCollider)) as BoxCollider).center;
@@ -43,17 +42,16 @@ public class Contacto : MonoBehaviour
 
   public void OnTriggerEnter(Collider other)
   {
-    var Fak2 = true;
     if (other.name != "Player")
     {
       // A landing while Caida is set empties stress (0). Caida2 takes a single point and clears
       // itself, so each fall counts once.
-      if (INICIO.Caida == Fak2)
+      if (INICIO.Caida)
       {
         INICIO.Stress = 0;
         INICIO.LeeStress = true;
       }
-      if (INICIO.Caida2 == Fak2)
+      if (INICIO.Caida2)
       {
         INICIO.Stress = INICIO.Stress - 1;
         INICIO.LeeStress = true;
@@ -61,9 +59,9 @@ public class Contacto : MonoBehaviour
       }
       // A landing during a jump plays the landing sound and clears BAJA, which puts the collider
       // back to the low centre, but only if the sound is not already playing.
-      if (INICIO.Jump == Fak2)
+      if (INICIO.Jump)
         INICIO.Tocados = true;
-      if (INICIO.Tocados == Fak2 && (GetComponent(typeof(AudioSource)) as AudioSource).isPlaying == false)
+      if (INICIO.Tocados && (GetComponent(typeof(AudioSource)) as AudioSource).isPlaying == false)
       {
         INICIO.BAJA = false;
         INICIO.Tocados = false;

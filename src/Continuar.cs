@@ -13,8 +13,7 @@ public class Continuar : MonoBehaviour
     /// </summary>
     public virtual void Update()
     {
-        bool @true = true;
-        if (INICIO.@Cont == @true)
+        if (INICIO.@Cont)
         {
             Conti.SetActive(true);
         }

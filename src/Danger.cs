@@ -22,12 +22,11 @@ public class Danger : MonoBehaviour
     /// </summary>
     public virtual void OnTriggerStay(Collider Col)
     {
-        bool @true = true;
         if (((UnityEngine.Object)Col).name == "Player" && ((UnityEngine.Object)this.gameObject).name == "DANGER2") { INICIO.@Danger = false; }
         else
         {
-            if (((UnityEngine.Object)Col).name == "Player" && ((UnityEngine.Object)this.gameObject).name == "SUELO" && !(Boolean)INICIO.@Danger && !(Boolean)INICIO.@MaskOn) INICIO.@Danger = (Boolean)@true;
-            if (((UnityEngine.Object)Col).name == "Player" && ((UnityEngine.Object)this.gameObject).name == "SUELO" && INICIO.@Danger == @true && INICIO.@MaskOn == @true) INICIO.@Danger = false;
+            if (((UnityEngine.Object)Col).name == "Player" && ((UnityEngine.Object)this.gameObject).name == "SUELO" && !(Boolean)INICIO.@Danger && !(Boolean)INICIO.@MaskOn) INICIO.@Danger = true;
+            if (((UnityEngine.Object)Col).name == "Player" && ((UnityEngine.Object)this.gameObject).name == "SUELO" && INICIO.@Danger && INICIO.@MaskOn) INICIO.@Danger = false;
         }
     }
     public virtual void Main() {}

@@ -21,14 +21,13 @@ public class DesactivaINter : MonoBehaviour
     }
     public virtual void Update()
     {
-        bool @true = true;
         // Hide repeats every frame while the value is 1, unless a particle spawn destroys this
         // component; the sound is not restarted while it plays.
         if (INICIO.@INTER[ID] == 1)
         {
             if (!((AudioSource)gameObject.GetComponent(typeof(AudioSource))).isPlaying) ((AudioSource)gameObject.GetComponent(typeof(AudioSource))).Play();
             Obj.SetActive(false);
-            if (ParticleON == @true)
+            if (ParticleON)
             {
                 GameObject particleInstance = (GameObject)UnityEngine.Object.Instantiate((GameObject)Particle, this.gameObject.transform.position, (Quaternion)rot);
                 // Destroying this component limits the particle to one spawn, but an object named

@@ -17,24 +17,23 @@ public class Enganche : MonoBehaviour
     /// </summary>
     public virtual void Update()
     {
-        bool @true = true;
 
         if (((UnityEngine.Object)this.gameObject).name == "Colgado1")
         {
             // While Mover is set, the player is pinned to a fixed point every frame and the
             // camera's x rotation component is zeroed.
-            if (Mover == @true)
+            if (Mover)
             {
                 Player.position = new Vector3(-129.25f, -0.3f, -5.726f);
                 Quaternion camRotation = CAM.localRotation;
                 camRotation.x = (float)0;
                 CAM.localRotation = camRotation;
             }
-            if (INICIO.@Enganche == @true) ((Animator)gameObject.GetComponent(typeof(Animator))).enabled = (Boolean)true;
+            if (INICIO.@Enganche) ((Animator)gameObject.GetComponent(typeof(Animator))).enabled = (Boolean)true;
             if (!(Boolean)INICIO.@Enganche) ((Animator)gameObject.GetComponent(typeof(Animator))).enabled = (Boolean)false;
             // QuitaEnganche is a one-shot request; it is cleared only when the hang flag is on.
             // The next frame then disables the Animator.
-            if (QuitaEnganche == @true && INICIO.@Enganche == @true)
+            if (QuitaEnganche && INICIO.@Enganche)
             {
                 QuitaEnganche = (Boolean)false;
                 INICIO.@Enganche = (Boolean)false;
@@ -42,16 +41,16 @@ public class Enganche : MonoBehaviour
         }
         if (((UnityEngine.Object)this.gameObject).name == "Colgado2")
         {
-            if (Mover == @true)
+            if (Mover)
             {
                 Player.position = new Vector3(-102.58f, 1.83f, -5.726f);
                 Quaternion camRotation = CAM.localRotation;
                 camRotation.x = (float)0;
                 CAM.localRotation = camRotation;
             }
-            if (INICIO.@Enganche2 == @true) ((Animator)gameObject.GetComponent(typeof(Animator))).enabled = (Boolean)true;
+            if (INICIO.@Enganche2) ((Animator)gameObject.GetComponent(typeof(Animator))).enabled = (Boolean)true;
             if (!(Boolean)INICIO.@Enganche2) ((Animator)gameObject.GetComponent(typeof(Animator))).enabled = (Boolean)false;
-            if (QuitaEnganche == @true && INICIO.@Enganche2 == @true)
+            if (QuitaEnganche && INICIO.@Enganche2)
             {
                 QuitaEnganche = (Boolean)false;
                 INICIO.@Enganche2 = (Boolean)false;

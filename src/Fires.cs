@@ -37,7 +37,6 @@ public partial class Fires : UnityEngine.MonoBehaviour
 
     public virtual new void Update ()
     {
-        bool a = true;
         // Zero and negative stages count as stage 1.
         if (INICIO.GarrafaTrapo <= 1) {
             Garrafa.SetActive(false);
@@ -58,7 +57,7 @@ public partial class Fires : UnityEngine.MonoBehaviour
             Decal.SetActive(false);
         }
         // Checked last, so a set Fin overrides what the stage branches enabled this frame.
-        if (Fin == a) {
+        if (Fin) {
             Garrafa.SetActive(false);
             Fuego.SetActive(false);
             Mecha.SetActive(false);

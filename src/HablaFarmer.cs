@@ -16,10 +16,9 @@ public partial class HablaFarmer : UnityEngine.MonoBehaviour
 
     public virtual new void Update ()
     {
-        bool a = true;
         if (RuntimeServices.EqualityOperator(INICIO.Habla, true)) v.SetActive(true);
         // When Habla and Habla2 both hold, the later check wins and v stays hidden.
-        if (INICIO.Habla2 == a) v.SetActive(false);
+        if (INICIO.Habla2) v.SetActive(false);
     }
 
     public virtual new void Main ()

@@ -19,9 +19,6 @@ public class Idiomas : MonoBehaviour {
 	/// throws.
 	/// </summary>
 	public virtual void Update () {
-		// Always true. Comparing a flag to it is the same as testing that the flag is true.
-		bool a = true;
-
 		// Labels are matched by exact GameObject name, case and spaces included. Renaming an
 		// object in the scene makes it stop receiving text with no error. Language codes are 0
 		// English, 1 Spanish, 2 Portuguese, 3 Russian; any other value matches no branch and the
@@ -112,11 +109,11 @@ public class Idiomas : MonoBehaviour {
 			}
 		}
 		if(this.gameObject.name == "Error3"){
-			// In English only, this text is written just while INICIO.Error3 is true, since a is
-			// always true; otherwise the label keeps its last text. Showing it also clears
+			// In English only, this text is written just while INICIO.Error3 is true; otherwise
+			// the label keeps its last text. Showing it also clears
 			// INICIO.Error2. If both flags are true in one frame, which one survives depends on
 			// whether the Error3 or Error2 object runs Update first.
-			if(INICIO.Idioma == 0 && INICIO.Error3 == a){
+			if(INICIO.Idioma == 0 && INICIO.Error3){
 				INICIO.Error2=false;
 				this.GetComponent<TextMesh>().text ="You can not join these two objects";
 			}
@@ -136,7 +133,7 @@ public class Idiomas : MonoBehaviour {
 		if(this.gameObject.name == "Error2"){
 			// Mirror of the Error3 block. In English this text is written only while INICIO.Error2
 			// is true, and it clears INICIO.Error3.
-			if(INICIO.Idioma == 0 && INICIO.Error2 == a){
+			if(INICIO.Idioma == 0 && INICIO.Error2){
 				INICIO.Error3 = false;
 				this.GetComponent<TextMesh>().text ="Insufficient electric charge!";
 			}

@@ -18,10 +18,9 @@ public class Linterna : MonoBehaviour
     /// </summary>
     public virtual void Update()
     {
-        bool act = true;
         // Text1 while the light is off, Text2 while it is on.
         if (!INICIO.LinON) ((SpriteRenderer)gameObject.GetComponent(typeof(SpriteRenderer))).sprite = this.Text1;
-        if (INICIO.LinON == act) ((SpriteRenderer)gameObject.GetComponent(typeof(SpriteRenderer))).sprite = this.Text2;
+        if (INICIO.LinON) ((SpriteRenderer)gameObject.GetComponent(typeof(SpriteRenderer))).sprite = this.Text2;
     }
 
     public virtual void Main()

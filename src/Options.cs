@@ -15,9 +15,8 @@ public class Options : MonoBehaviour
 
     public virtual void Update()
     {
-        bool act = true;
         // Exactly one of the two quality objects is active at any time, following INICIO.HD.
-        if (INICIO.HD == act)
+        if (INICIO.HD)
         {
             HD1s.SetActive(false);
             HD2s.SetActive(true);

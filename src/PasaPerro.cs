@@ -14,9 +14,8 @@ public class PasaPerro : MonoBehaviour
 
     public virtual void OnTriggerStay(Collider Col)
     {
-        bool act = true;
         // Fires every physics step the player stays inside, unless BAJA is set with the light off.
-        if (Col.tag == "Player") if (!INICIO.BAJA || INICIO.LinON == act)
+        if (Col.tag == "Player") if (!INICIO.BAJA || INICIO.LinON)
             {
                 INICIO.INTER[79] = 1;
                 INICIO.INTER[11] = 1;

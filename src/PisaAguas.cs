@@ -15,10 +15,9 @@ public class PisaAguas : MonoBehaviour
 
     public virtual void Update()
     {
-        bool act = true;
         // The clip is replaced only when it differs, since assigning clip stops the current sound.
         if (!INICIO.Agua && ((AudioSource)gameObject.GetComponent(typeof(AudioSource))).clip != Normal) ((AudioSource)gameObject.GetComponent(typeof(AudioSource))).clip = this.Normal;
-        if (INICIO.Agua == act && ((AudioSource)gameObject.GetComponent(typeof(AudioSource))).clip != Agua) ((AudioSource)gameObject.GetComponent(typeof(AudioSource))).clip = this.Agua;
+        if (INICIO.Agua && ((AudioSource)gameObject.GetComponent(typeof(AudioSource))).clip != Agua) ((AudioSource)gameObject.GetComponent(typeof(AudioSource))).clip = this.Agua;
     }
 
     public virtual void Main()

@@ -16,12 +16,11 @@ public class Tocar
 	/// into its INICIO field.
 	/// </summary>
 	public virtual void  OnTriggerStay ( Collider other  ){
-		bool id=true;
 	// Objects named Player never set a side. Other colliders set it when they have a non-trigger
 	// BoxCollider or no BoxCollider at all.
 	if(other.name!="Player")
 	  if(((BoxCollider)other.GetComponent(typeof(BoxCollider)))!=null)
-	  if((((BoxCollider)other.GetComponent(typeof(BoxCollider)))).isTrigger==id){}
+	  if((((BoxCollider)other.GetComponent(typeof(BoxCollider)))).isTrigger){}
 	 
 	else{
 		if(((GameObject)gameObject).name=="Front")INICIO.TocarF=((GameObject)gameObject).name;
