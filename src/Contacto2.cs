@@ -14,15 +14,15 @@ public class Contacto2 : MonoBehaviour
     /// </summary>
     public virtual System.Collections.IEnumerator OnTriggerStay(Collider other)
     {
-        if (((UnityEngine.Object)other).name == "Wat")
+        if (other.name == "Wat")
         {
             INICIO.@Aguado = true;
         }
-        if (((UnityEngine.Object)other).name == "Wat")
+        if (other.name == "Wat")
         {
             --INICIO.Stress;
             INICIO.@LeeStress = true;
-            yield return new WaitForSeconds((float)2);
+            yield return new WaitForSeconds(2);
         }
     }
     /// <summary>

@@ -13,7 +13,7 @@ public class ContactoPerro : MonoBehaviour
     /// </summary>
     public virtual void OnTriggerStay(Collider other)
     {
-        if (((UnityEngine.Object)other).name == "Perro")
+        if (other.name == "Perro")
         {
             INICIO.INTER[69] = 1;
             INICIO.INTER[70] = 2;

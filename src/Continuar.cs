@@ -17,7 +17,7 @@ public class Continuar : MonoBehaviour
         {
             Conti.SetActive(true);
         }
-        if (!(Boolean)INICIO.@Cont)
+        if (!INICIO.@Cont)
         {
             Conti.SetActive(false);
         }

@@ -6,11 +6,11 @@ using UnityScript.Lang;
 public class CorreNiño : MonoBehaviour
 {
     private Transform target = default(Transform);
-    public float Velos = (float)0;
+    public float Velos = 0;
     public CorreNiño() {}
     public virtual void Start()
     {
-        target = ((Transform)GameObject.Find("VISION").transform);
+        target = GameObject.Find("VISION").transform;
     }
     /// <summary>
     /// Only while INTER[26] is 1: turn toward VISION on the yaw axis alone, then move forward at
@@ -24,12 +24,12 @@ public class CorreNiño : MonoBehaviour
             Quaternion rotation = transform.rotation;
             // Zeroing x and z of a normalized quaternion leaves it unnormalized; Unity accepts
             // that when it is assigned.
-            rotation.x = (float)0;
+            rotation.x = 0;
             transform.rotation = rotation;
             rotation = transform.rotation;
-            rotation.z = (float)0;
+            rotation.z = 0;
             transform.rotation = rotation;
-            transform.Translate((float)0, (float)0, Velos * Time.deltaTime);
+            transform.Translate(0, 0, Velos * Time.deltaTime);
         }
     }
     public virtual void Main() {}

@@ -5,9 +5,9 @@ using UnityScript.Lang;
 [Serializable]
 public class DesactivaINter : MonoBehaviour
 {
-    public int ID = (int)0;
+    public int ID = 0;
     public GameObject Obj = default(GameObject);
-    public bool ParticleON = (Boolean)false;
+    public bool ParticleON = false;
     public GameObject Particle = default(GameObject);
     private Quaternion rot = default(Quaternion);
     public DesactivaINter()
@@ -29,10 +29,10 @@ public class DesactivaINter : MonoBehaviour
             Obj.SetActive(false);
             if (ParticleON)
             {
-                GameObject particleInstance = (GameObject)UnityEngine.Object.Instantiate((GameObject)Particle, this.gameObject.transform.position, (Quaternion)rot);
+                GameObject particleInstance = (GameObject)UnityEngine.Object.Instantiate(Particle, this.gameObject.transform.position, rot);
                 // Destroying this component limits the particle to one spawn, but an object named
                 // Cableados spawns one every frame.
-                if (((UnityEngine.Object)this.gameObject).name != "Cableados") UnityEngine.Object.Destroy((UnityEngine.Object)this);
+                if (this.gameObject.name != "Cableados") UnityEngine.Object.Destroy(this);
             }
         }
         // For ID 42 a reset to 0 brings the object back.

@@ -5,7 +5,7 @@ using UnityScript.Lang;
 [Serializable]
 public class DesactivaInterConAnimax : MonoBehaviour
 {
-    public int ID = (int)0;
+    public int ID = 0;
     public DesactivaInterConAnimax() {}
     /// <summary>
     /// Clears this ID's state each time the scene loads, so it never carries over from earlier.

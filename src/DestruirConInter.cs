@@ -5,7 +5,7 @@ using UnityScript.Lang;
 [Serializable]
 public class DestruirConInter : MonoBehaviour
 {
-    public int ID = (int)0;
+    public int ID = 0;
     public GameObject Obj = default(GameObject);
     public DestruirConInter() {}
     public virtual void Start() {}

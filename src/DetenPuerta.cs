@@ -13,7 +13,7 @@ public class DetenPuerta : MonoBehaviour
     {
         // Animator state 3 is set each physics step while a collider named DetenPuerta or Player
         // stays inside.
-        if (((UnityEngine.Object)Col).name == "DetenPuerta" || ((UnityEngine.Object)Col).name == "Player") Anix.SetInteger("Estados", 3);
+        if (Col.name == "DetenPuerta" || Col.name == "Player") Anix.SetInteger("Estados", 3);
     }
     public virtual void Main() {}
 }

@@ -5,8 +5,8 @@ using UnityScript.Lang;
 [Serializable]
 public class Enganche : MonoBehaviour
 {
-    public bool QuitaEnganche = (Boolean)false;
-    public bool Mover = (Boolean)false;
+    public bool QuitaEnganche = false;
+    public bool Mover = false;
     public Transform Player = default(Transform);
     public Transform CAM = default(Transform);
     public Enganche() {}
@@ -18,7 +18,7 @@ public class Enganche : MonoBehaviour
     public virtual void Update()
     {
 
-        if (((UnityEngine.Object)this.gameObject).name == "Colgado1")
+        if (this.gameObject.name == "Colgado1")
         {
             // While Mover is set, the player is pinned to a fixed point every frame and the
             // camera's x rotation component is zeroed.
@@ -26,34 +26,34 @@ public class Enganche : MonoBehaviour
             {
                 Player.position = new Vector3(-129.25f, -0.3f, -5.726f);
                 Quaternion camRotation = CAM.localRotation;
-                camRotation.x = (float)0;
+                camRotation.x = 0;
                 CAM.localRotation = camRotation;
             }
-            if (INICIO.@Enganche) ((Animator)gameObject.GetComponent(typeof(Animator))).enabled = (Boolean)true;
-            if (!(Boolean)INICIO.@Enganche) ((Animator)gameObject.GetComponent(typeof(Animator))).enabled = (Boolean)false;
+            if (INICIO.@Enganche) ((Animator)gameObject.GetComponent(typeof(Animator))).enabled = true;
+            if (!INICIO.@Enganche) ((Animator)gameObject.GetComponent(typeof(Animator))).enabled = false;
             // QuitaEnganche is a one-shot request; it is cleared only when the hang flag is on.
             // The next frame then disables the Animator.
             if (QuitaEnganche && INICIO.@Enganche)
             {
-                QuitaEnganche = (Boolean)false;
-                INICIO.@Enganche = (Boolean)false;
+                QuitaEnganche = false;
+                INICIO.@Enganche = false;
             }
         }
-        if (((UnityEngine.Object)this.gameObject).name == "Colgado2")
+        if (this.gameObject.name == "Colgado2")
         {
             if (Mover)
             {
                 Player.position = new Vector3(-102.58f, 1.83f, -5.726f);
                 Quaternion camRotation = CAM.localRotation;
-                camRotation.x = (float)0;
+                camRotation.x = 0;
                 CAM.localRotation = camRotation;
             }
-            if (INICIO.@Enganche2) ((Animator)gameObject.GetComponent(typeof(Animator))).enabled = (Boolean)true;
-            if (!(Boolean)INICIO.@Enganche2) ((Animator)gameObject.GetComponent(typeof(Animator))).enabled = (Boolean)false;
+            if (INICIO.@Enganche2) ((Animator)gameObject.GetComponent(typeof(Animator))).enabled = true;
+            if (!INICIO.@Enganche2) ((Animator)gameObject.GetComponent(typeof(Animator))).enabled = false;
             if (QuitaEnganche && INICIO.@Enganche2)
             {
-                QuitaEnganche = (Boolean)false;
-                INICIO.@Enganche2 = (Boolean)false;
+                QuitaEnganche = false;
+                INICIO.@Enganche2 = false;
             }
         }
     }

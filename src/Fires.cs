@@ -21,7 +21,7 @@ public partial class Fires : UnityEngine.MonoBehaviour
         if (INICIO.GarrafaTrapo == 3) {
             Garrafa.SetActive(true);
             Mecha.SetActive(true);
-            ((UnityEngine.Animator)GetComponent(typeof(UnityEngine.Animator)) as UnityEngine.Animator).enabled = true;
+            (GetComponent(typeof(UnityEngine.Animator)) as UnityEngine.Animator).enabled = true;
         }
         // Update has no stage 4 branch, so the burnt-out scene is set up here on load.
         if (INICIO.GarrafaTrapo == 4) {
@@ -51,7 +51,7 @@ public partial class Fires : UnityEngine.MonoBehaviour
         if (INICIO.GarrafaTrapo == 3) {
             Garrafa.SetActive(true);
             Mecha.SetActive(true);
-            ((UnityEngine.Animator)GetComponent(typeof(UnityEngine.Animator)) as UnityEngine.Animator).enabled = true;
+            (GetComponent(typeof(UnityEngine.Animator)) as UnityEngine.Animator).enabled = true;
             // Advancing to 4 at once makes this block run for a single frame.
             INICIO.GarrafaTrapo = 4;
             Decal.SetActive(false);

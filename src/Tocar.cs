@@ -23,28 +23,28 @@ public class Tocar
 	  if((((BoxCollider)other.GetComponent(typeof(BoxCollider)))).isTrigger){}
 	 
 	else{
-		if(((GameObject)gameObject).name=="Front")INICIO.TocarF=((GameObject)gameObject).name;
+		if(gameObject.name=="Front")INICIO.TocarF=gameObject.name;
 		    
-if(((GameObject)gameObject).name=="Back")
-INICIO.TocarB=((GameObject)gameObject).name;
+if(gameObject.name=="Back")
+INICIO.TocarB=gameObject.name;
 		    
-		if(((GameObject)gameObject).name=="Izq")INICIO.TocarI=((GameObject)gameObject).name;
+		if(gameObject.name=="Izq")INICIO.TocarI=gameObject.name;
 		    
-		if(((GameObject)gameObject).name=="Der")INICIO.TocarD=((GameObject)gameObject).name; }
+		if(gameObject.name=="Der")INICIO.TocarD=gameObject.name; }
 		    
 		    
 		    
 		 
 		
 	else{
-		if(((GameObject)gameObject).name=="Front")INICIO.TocarF=((GameObject)gameObject).name;
+		if(gameObject.name=="Front")INICIO.TocarF=gameObject.name;
 		    
-if(((GameObject)gameObject).name=="Back")
-INICIO.TocarB=((GameObject)gameObject).name;
+if(gameObject.name=="Back")
+INICIO.TocarB=gameObject.name;
 		    
-		if(((GameObject)gameObject).name=="Izq")INICIO.TocarI=((GameObject)gameObject).name;
+		if(gameObject.name=="Izq")INICIO.TocarI=gameObject.name;
 		    
-		if(((GameObject)gameObject).name=="Der")INICIO.TocarD=((GameObject)gameObject).name; }
+		if(gameObject.name=="Der")INICIO.TocarD=gameObject.name; }
 		    
 		        
 		    
