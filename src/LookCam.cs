@@ -22,19 +22,13 @@ public class LookCam : MonoBehaviour
     public virtual void Update()
     {
         transform.LookAt(target);
-        int ne = 0;
-        Quaternion construct1 = transform.localRotation;
-        float final;
+        Quaternion rotation = transform.localRotation;
         // Zeroing x is needed for the billboard to stay upright.
-        construct1.x = final = ne;
-        Quaternion construct3;
-        transform.localRotation = construct3 = construct1;
-        int ne2 = 0;
-        Quaternion construct5 = transform.localRotation;
-        float final2;
-        construct5.z = final2 = ne2;
-        Quaternion construct7;
-        transform.localRotation = construct7 = construct5;
+        rotation.x = 0;
+        transform.localRotation = rotation;
+        rotation = transform.localRotation;
+        rotation.z = 0;
+        transform.localRotation = rotation;
 
 
     }

@@ -23,18 +23,12 @@ public class Puntero : MonoBehaviour
     /// </summary>
     public virtual void Update()
     {
-        float paso = (Player.transform.position.x + xx) / vv;
-        Vector3 construct6 = transform.position;
-        float final;
-        construct6.x = final = paso;
-        Vector3 construct8;
-        transform.position = construct8 = construct6;
-        float pasa2 = (Player.transform.position.z + zz) / vv;
-        Vector3 construct10 = transform.position;
-        float final2;
-        construct10.z = final2 = pasa2;
-        Vector3 construct12;
-        transform.position = construct12 = construct10;
+        Vector3 posicion = transform.position;
+        posicion.x = (Player.transform.position.x + xx) / vv;
+        transform.position = posicion;
+        posicion = transform.position;
+        posicion.z = (Player.transform.position.z + zz) / vv;
+        transform.position = posicion;
     }
 
     public virtual void Main()
