@@ -16,12 +16,12 @@ public class Contacto2 : MonoBehaviour
     {
         if (other.name == "Wat")
         {
-            INICIO.@Aguado = true;
+            INICIO.Aguado = true;
         }
         if (other.name == "Wat")
         {
             --INICIO.Stress;
-            INICIO.@LeeStress = true;
+            INICIO.LeeStress = true;
             yield return new WaitForSeconds(2);
         }
     }
@@ -30,7 +30,7 @@ public class Contacto2 : MonoBehaviour
     /// </summary>
     public virtual void OnTriggerExit(Collider other)
     {
-        INICIO.@Aguado = false;
+        INICIO.Aguado = false;
     }
     public virtual void Main() {}
 

@@ -13,11 +13,11 @@ public class Continuar : MonoBehaviour
     /// </summary>
     public virtual void Update()
     {
-        if (INICIO.@Cont)
+        if (INICIO.Cont)
         {
             Conti.SetActive(true);
         }
-        if (!INICIO.@Cont)
+        if (!INICIO.Cont)
         {
             Conti.SetActive(false);
         }

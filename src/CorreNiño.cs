@@ -18,7 +18,7 @@ public class CorreNiño : MonoBehaviour
     /// </summary>
     public virtual void Update()
     {
-        if (INICIO.@INTER[26] == 1)
+        if (INICIO.INTER[26] == 1)
         {
             transform.LookAt(target);
             Quaternion rotation = transform.rotation;

@@ -13,7 +13,7 @@ public class Danger : MonoBehaviour
         {
             // The SUELO collider is on while the mask is off, and stays on while Danger is set so
             // that the player wearing the mask can still clear it.
-            if (!INICIO.@MaskOn || INICIO.@Danger) ((BoxCollider)GetComponent(typeof(BoxCollider))).enabled = true; else ((BoxCollider)GetComponent(typeof(BoxCollider))).enabled = false;
+            if (!INICIO.MaskOn || INICIO.Danger) ((BoxCollider)GetComponent(typeof(BoxCollider))).enabled = true; else ((BoxCollider)GetComponent(typeof(BoxCollider))).enabled = false;
         }
     }
     /// <summary>
@@ -22,11 +22,11 @@ public class Danger : MonoBehaviour
     /// </summary>
     public virtual void OnTriggerStay(Collider Col)
     {
-        if (Col.name == "Player" && this.gameObject.name == "DANGER2") { INICIO.@Danger = false; }
+        if (Col.name == "Player" && this.gameObject.name == "DANGER2") { INICIO.Danger = false; }
         else
         {
-            if (Col.name == "Player" && this.gameObject.name == "SUELO" && !INICIO.@Danger && !INICIO.@MaskOn) INICIO.@Danger = true;
-            if (Col.name == "Player" && this.gameObject.name == "SUELO" && INICIO.@Danger && INICIO.@MaskOn) INICIO.@Danger = false;
+            if (Col.name == "Player" && this.gameObject.name == "SUELO" && !INICIO.Danger && !INICIO.MaskOn) INICIO.Danger = true;
+            if (Col.name == "Player" && this.gameObject.name == "SUELO" && INICIO.Danger && INICIO.MaskOn) INICIO.Danger = false;
         }
     }
     public virtual void Main() {}

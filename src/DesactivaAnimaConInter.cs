@@ -11,7 +11,7 @@ public class DesactivaAnimaConInter : MonoBehaviour
     public virtual void Update()
     {
         // The Animator is disabled once INTER[ID] becomes 1 and is never re-enabled here.
-        if (INICIO.@INTER[ID] == 1) ((Animator)gameObject.GetComponent(typeof(Animator))).enabled = false;
+        if (INICIO.INTER[ID] == 1) ((Animator)gameObject.GetComponent(typeof(Animator))).enabled = false;
     }
     public virtual void Main() {}
 }

@@ -17,13 +17,13 @@ public class DesactivaINter : MonoBehaviour
     public virtual void Start()
     {
         // A nonzero state at load, such as a restored save, hides Obj straight away.
-        if (INICIO.@INTER[ID] != 0) Obj.SetActive(false);
+        if (INICIO.INTER[ID] != 0) Obj.SetActive(false);
     }
     public virtual void Update()
     {
         // Hide repeats every frame while the value is 1, unless a particle spawn destroys this
         // component; the sound is not restarted while it plays.
-        if (INICIO.@INTER[ID] == 1)
+        if (INICIO.INTER[ID] == 1)
         {
             if (!((AudioSource)gameObject.GetComponent(typeof(AudioSource))).isPlaying) ((AudioSource)gameObject.GetComponent(typeof(AudioSource))).Play();
             Obj.SetActive(false);
@@ -36,7 +36,7 @@ public class DesactivaINter : MonoBehaviour
             }
         }
         // For ID 42 a reset to 0 brings the object back.
-        if (INICIO.@INTER[42] == 0 && ID == 42) Obj.SetActive(true);
+        if (INICIO.INTER[42] == 0 && ID == 42) Obj.SetActive(true);
     }
     public virtual void Main() {}
 }

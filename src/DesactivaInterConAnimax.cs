@@ -12,7 +12,7 @@ public class DesactivaInterConAnimax : MonoBehaviour
     /// </summary>
     public virtual void Start()
     {
-        INICIO.@INTER[ID] = 0;
+        INICIO.INTER[ID] = 0;
     }
     public virtual void Update() {}
     public virtual void Main() {}

@@ -12,10 +12,10 @@ public class DestruirConInter : MonoBehaviour
     public virtual void Update()
     {
         // Every frame while INTER[ID] is 1, Obj stays hidden and INTER[27] is forced back to 0.
-        if (INICIO.@INTER[ID] == 1)
+        if (INICIO.INTER[ID] == 1)
         {
             Obj.SetActive(false);
-            INICIO.@INTER[27] = 0;
+            INICIO.INTER[27] = 0;
         }
     }
     public virtual void Main() {}

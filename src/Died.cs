@@ -11,7 +11,7 @@ public class Died : MonoBehaviour
     {
         // Stress at or below zero stops the sound every frame, so it cannot play again until
         // stress is above zero.
-        if (INICIO.@Stress <= 0) ((AudioSource)gameObject.GetComponent(typeof(AudioSource))).Stop();
+        if (INICIO.Stress <= 0) ((AudioSource)gameObject.GetComponent(typeof(AudioSource))).Stop();
     }
     public virtual void Main() {}
 }

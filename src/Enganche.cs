@@ -29,14 +29,14 @@ public class Enganche : MonoBehaviour
                 camRotation.x = 0;
                 CAM.localRotation = camRotation;
             }
-            if (INICIO.@Enganche) ((Animator)gameObject.GetComponent(typeof(Animator))).enabled = true;
-            if (!INICIO.@Enganche) ((Animator)gameObject.GetComponent(typeof(Animator))).enabled = false;
+            if (INICIO.Enganche) ((Animator)gameObject.GetComponent(typeof(Animator))).enabled = true;
+            if (!INICIO.Enganche) ((Animator)gameObject.GetComponent(typeof(Animator))).enabled = false;
             // QuitaEnganche is a one-shot request; it is cleared only when the hang flag is on.
             // The next frame then disables the Animator.
-            if (QuitaEnganche && INICIO.@Enganche)
+            if (QuitaEnganche && INICIO.Enganche)
             {
                 QuitaEnganche = false;
-                INICIO.@Enganche = false;
+                INICIO.Enganche = false;
             }
         }
         if (this.gameObject.name == "Colgado2")
@@ -48,12 +48,12 @@ public class Enganche : MonoBehaviour
                 camRotation.x = 0;
                 CAM.localRotation = camRotation;
             }
-            if (INICIO.@Enganche2) ((Animator)gameObject.GetComponent(typeof(Animator))).enabled = true;
-            if (!INICIO.@Enganche2) ((Animator)gameObject.GetComponent(typeof(Animator))).enabled = false;
-            if (QuitaEnganche && INICIO.@Enganche2)
+            if (INICIO.Enganche2) ((Animator)gameObject.GetComponent(typeof(Animator))).enabled = true;
+            if (!INICIO.Enganche2) ((Animator)gameObject.GetComponent(typeof(Animator))).enabled = false;
+            if (QuitaEnganche && INICIO.Enganche2)
             {
                 QuitaEnganche = false;
-                INICIO.@Enganche2 = false;
+                INICIO.Enganche2 = false;
             }
         }
     }

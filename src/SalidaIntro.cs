@@ -6,7 +6,7 @@ public class SalidaIntro
 	public virtual void  Start (){
 		
 		// The loading operation is kept in INICIO so other scripts can watch or activate it.
-		INICIO.@async=Application.LoadLevelAsync("1");
+		INICIO.async=Application.LoadLevelAsync("1");
 	}
 	
 	public virtual void  Update (){
