@@ -7,23 +7,23 @@ public partial class Finzombie : UnityEngine.MonoBehaviour
     {
     }
 
-    public virtual new void Start ()
+    public virtual void Start ()
     {
     }
 
-    public virtual new void Update ()
+    public virtual void Update ()
     {
         // Any script setting Vision to 3 removes this object on the next Update, not only the
         // trigger below.
         if (INICIO.Vision == 3) UnityEngine.Object.Destroy(base.gameObject);
     }
 
-    public virtual new void OnTriggerStay (UnityEngine.Collider other)
+    public virtual void OnTriggerStay (UnityEngine.Collider other)
     {
         if (other.name == "Zombie") INICIO.Vision = 3;
     }
 
-    public virtual new void Main ()
+    public virtual void Main ()
     {
     }
 }

@@ -15,7 +15,7 @@ public partial class Fires : UnityEngine.MonoBehaviour
     {
     }
 
-    public virtual new void Start ()
+    public virtual void Start ()
     {
         if (INICIO.GarrafaTrapo == 2) Garrafa.SetActive(false);
         if (INICIO.GarrafaTrapo == 3) {
@@ -35,7 +35,7 @@ public partial class Fires : UnityEngine.MonoBehaviour
         }
     }
 
-    public virtual new void Update ()
+    public virtual void Update ()
     {
         // Zero and negative stages count as stage 1.
         if (INICIO.GarrafaTrapo <= 1) {
@@ -67,7 +67,7 @@ public partial class Fires : UnityEngine.MonoBehaviour
         }
     }
 
-    public virtual new void Main ()
+    public virtual void Main ()
     {
     }
 }

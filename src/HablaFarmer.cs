@@ -10,18 +10,18 @@ public partial class HablaFarmer : UnityEngine.MonoBehaviour
     {
     }
 
-    public virtual new void Start ()
+    public virtual void Start ()
     {
     }
 
-    public virtual new void Update ()
+    public virtual void Update ()
     {
         if (RuntimeServices.EqualityOperator(INICIO.Habla, true)) v.SetActive(true);
         // When Habla and Habla2 both hold, the later check wins and v stays hidden.
         if (INICIO.Habla2) v.SetActive(false);
     }
 
-    public virtual new void Main ()
+    public virtual void Main ()
     {
     }
 }

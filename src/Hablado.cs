@@ -10,11 +10,11 @@ public partial class Hablado : UnityEngine.MonoBehaviour
     {
     }
 
-    public virtual new void Start ()
+    public virtual void Start ()
     {
     }
 
-    public virtual new void Update ()
+    public virtual void Update ()
     {
         // The tests are complementary, so exactly one of OK and KO shows; 2 and above show KO.
         if (INICIO.Habla < 2) {
@@ -27,7 +27,7 @@ public partial class Hablado : UnityEngine.MonoBehaviour
         }
     }
 
-    public virtual new void Main ()
+    public virtual void Main ()
     {
     }
 }
